@@ -20,10 +20,10 @@ public class Restart : MonoBehaviour
         // Loads by build index, so it depends on scene order in build settings.
         SceneManager.LoadScene(1);
     }
-    private void OnCollisionEnter2D(Collision2D asd)
+    private void OnCollisionEnter2D(Collision2D collision)
     {
         // Touching a tagged hazard reloads every time, without the gameEnd guard.
-        if(asd.gameObject.CompareTag("Boombl4"))
+        if(collision.gameObject.CompareTag("Boombl4"))
         {
             restart();
         }
