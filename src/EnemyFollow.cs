@@ -35,9 +35,9 @@ public class EnemyFollow : MonoBehaviour
 
     void FixedUpdate()
     {
-        moveCharapter(movement);
+        moveCharacter(movement);
     }
-    void moveCharapter(Vector2 direction)
+    void moveCharacter(Vector2 direction)
     {
         rb.MovePosition((Vector2)transform.position + (direction * moveSpeed * Time.deltaTime));
     }
